@@ -11,8 +11,8 @@ namespace SOLNOTEC.SDK.Device
 
     protected override CPLLCSDKExtensionUIButtonList newList(string item, int number)
     {
-      this.onConsole?.Invoke(string.Format(Resources.CPLLCSDKDeviceListInterlock_newList, (object) this.dev().Name, (object) item, (object) number));
-      return (CPLLCSDKExtensionUIButtonList) new CPLLCSDKExtensionUIListInterlock(this.owner(), this.settings().coverType, 100, item, number);
+      this.onConsole?.Invoke(string.Format(Resources.CPLLCSDKDeviceListInterlock_newList, this.dev().Name, item, number));
+      return new CPLLCSDKExtensionUIListInterlock(this.owner(), this.settings().coverType, 100, item, number);
     }
 
     /// <summary>
